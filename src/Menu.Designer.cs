@@ -59,6 +59,7 @@ namespace Milionář
             this.tabulka.TabIndex = 1;
             this.tabulka.Text = "Tabulka";
             this.tabulka.UseVisualStyleBackColor = true;
+            this.tabulka.Click += new System.EventHandler(this.tabulka_Click);
             // 
             // konec
             // 

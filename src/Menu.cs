@@ -39,6 +39,25 @@ namespace Milionář
             }
         }
 
+        private void otevrit(Form okno)
+        {
+            hrat("menu_volba");
+            okno.FormClosed += new FormClosedEventHandler(okno_FormClosed);
+            okno.Show();
+            Hide();
+        }
+
+        private void okno_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Show();
+            hrat("menu");
+        }
+
+        private void tabulka_Click(object sender, EventArgs e)
+        {
+            otevrit(new Tabulka());
+        }
+
         private void konec_Click(object sender, EventArgs e)
         {
             hrat("menu_volba");
