@@ -47,6 +47,7 @@ namespace Milionář
             this.novahra.TabIndex = 0;
             this.novahra.Text = "Nová hra";
             this.novahra.UseVisualStyleBackColor = true;
+            this.novahra.Click += new System.EventHandler(this.novahra_Click);
             // 
             // tabulka
             // 

@@ -53,6 +53,11 @@ namespace Milionář
             hrat("menu");
         }
 
+        private void novahra_Click(object sender, EventArgs e)
+        {
+            otevrit(new Hra(jazyk));
+        }
+
         private void tabulka_Click(object sender, EventArgs e)
         {
             otevrit(new Tabulka());

@@ -40,5 +40,22 @@ namespace Milionář.Tests
                 Assert.Equal("Zvuk zapnut", zvuk.Text);
             }
         }
+
+        [Fact]
+        public void Polozky_otevrou_co_nesou()
+        {
+            using (Menu menu = Pomoc.OtevritMenu())
+            {
+                Pomoc.Klik(menu, "novahra");
+                Assert.False(menu.Visible);
+                Pomoc.Okno<Hra>().Close();
+                Assert.True(menu.Visible);
+                Pomoc.Klik(menu, "tabulka");
+                Pomoc.Okno<Tabulka>().Close();
+                Assert.True(menu.Visible);
+                Pomoc.Klik(menu, "konec");
+                Assert.True(menu.IsDisposed);
+            }
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -48,6 +49,52 @@ namespace Milionář.Tests
         public static T Okno<T>() where T : Form
         {
             return Application.OpenForms.OfType<T>().Single();
+        }
+
+        /// <summary>Z menu otevře hru a začne ji s přezdívkou.</summary>
+        public static Hra NovaHra(Menu menu, string prezdivka)
+        {
+            Klik(menu, "novahra");
+            Hra hra = Okno<Hra>();
+            Prvek<TextBox>(hra, "prezdivka").Text = prezdivka;
+            Klik(hra, "novy");
+            return hra;
+        }
+
+        /// <summary>
+        /// Najde otázku z tabule mezi deseti otázkami dané úrovně banky a vrátí její správné
+        /// písmeno; když tam není, test selže.
+        /// </summary>
+        public static string Spravna(Form hra, int uroven, object banka)
+        {
+            string[] urovne = { "jedna", "dva", "tri", "ctyri", "pet", "sest", "sedm", "osm", "devet", "deset", "jedenact", "dvanact", "trinact", "ctrnact", "patnact" };
+            string[] jmena = { "otazka", "A", "B", "C", "D" };
+            Button[] tlacitka = jmena.Select(j => new Button()).ToArray();
+            for (int nahoda = 1; nahoda <= 10; nahoda++)
+            {
+                banka.GetType().GetMethod(urovne[uroven - 1]).Invoke(banka, new object[] { tlacitka[0], tlacitka[1], tlacitka[2], tlacitka[3], tlacitka[4], nahoda });
+                if (Enumerable.Range(0, 5).All(i => tlacitka[i].Text == Prvek<Button>(hra, jmena[i]).Text))
+                {
+                    return (string)banka.GetType().GetField("spravna").GetValue(banka);
+                }
+            }
+            throw new Exception("Otázka na tabuli není v úrovni " + uroven);
+        }
+
+        public static string Spatna(string spravna)
+        {
+            return spravna == "A" ? "B" : "A";
+        }
+
+        /// <summary>Zpracovává události, dokud podmínka neplatí, nejvýš deset sekund.</summary>
+        public static void Cekat(Func<bool> podminka)
+        {
+            Stopwatch stopky = Stopwatch.StartNew();
+            while (!podminka() && stopky.Elapsed.TotalSeconds < 10)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
         }
     }
 }
