@@ -1337,7 +1337,7 @@ namespace Milionář
                     B.Text = "Odin";
                     C.Text = "Devil Jones";
                     D.Text = "Nihilanth";
-                    spravna = "C";
+                    spravna = "D";
                     break;
                 case 7:
                     otazka.Text = "Kolik palných zbraní je ve hře Doom?";

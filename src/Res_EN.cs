@@ -1626,7 +1626,7 @@ namespace Milionář
                         B.Text = "Odin";
                         C.Text = "Devil Jones";
                         D.Text = "Nihilanth";
-                        spravna = "C";
+                        spravna = "D";
                     }
                     break;
                 case 7:
