@@ -16,9 +16,9 @@ namespace Milionář
         private readonly Res_napovedy napovedy = new Res_napovedy();
         private readonly Pen tabulka_pero = new Pen(Color.Gray, 1);
         private readonly Pen cara_pero = new Pen(Color.Orange, 20);
-        private Res_CS cestina;
-        private Res_EN anglictina;
-        private string spravna;
+        // Otázky úrovní 1 až 15 z banky zvoleného jazyka a správné písmeno otázky na tabuli.
+        private Action<Button, Button, Button, Button, Button, int>[] otazky;
+        private Func<string> spravna;
         // Počet správně zodpovězených otázek, 0 až 15.
         private int uroven;
         private int cas_celkem;
@@ -45,11 +45,15 @@ namespace Milionář
         {
             if (jazyk == "EN")
             {
-                anglictina = new Res_EN();
+                Res_EN banka = new Res_EN();
+                otazky = new Action<Button, Button, Button, Button, Button, int>[] { banka.jedna, banka.dva, banka.tri, banka.ctyri, banka.pet, banka.sest, banka.sedm, banka.osm, banka.devet, banka.deset, banka.jedenact, banka.dvanact, banka.trinact, banka.ctrnact, banka.patnact };
+                spravna = () => banka.spravna;
             }
             else
             {
-                cestina = new Res_CS();
+                Res_CS banka = new Res_CS();
+                otazky = new Action<Button, Button, Button, Button, Button, int>[] { banka.jedna, banka.dva, banka.tri, banka.ctyri, banka.pet, banka.sest, banka.sedm, banka.osm, banka.devet, banka.deset, banka.jedenact, banka.dvanact, banka.trinact, banka.ctrnact, banka.patnact };
+                spravna = () => banka.spravna;
             }
             prezdivka.Enabled = false;
             novy.Enabled = false;
@@ -61,19 +65,7 @@ namespace Milionář
 
         private void nova_otazka()
         {
-            int cislo = nahoda.Next(1, 11);
-            if (anglictina != null)
-            {
-                Action<Button, Button, Button, Button, Button, int>[] otazky = { anglictina.jedna, anglictina.dva, anglictina.tri, anglictina.ctyri, anglictina.pet, anglictina.sest, anglictina.sedm, anglictina.osm, anglictina.devet, anglictina.deset, anglictina.jedenact, anglictina.dvanact, anglictina.trinact, anglictina.ctrnact, anglictina.patnact };
-                otazky[uroven](otazka, A, B, C, D, cislo);
-                spravna = anglictina.spravna;
-            }
-            else
-            {
-                Action<Button, Button, Button, Button, Button, int>[] otazky = { cestina.jedna, cestina.dva, cestina.tri, cestina.ctyri, cestina.pet, cestina.sest, cestina.sedm, cestina.osm, cestina.devet, cestina.deset, cestina.jedenact, cestina.dvanact, cestina.trinact, cestina.ctrnact, cestina.patnact };
-                otazky[uroven](otazka, A, B, C, D, cislo);
-                spravna = cestina.spravna;
-            }
+            otazky[uroven](otazka, A, B, C, D, nahoda.Next(1, 11));
             vsechny_odpovedi = true;
             divaci_graf.Image = null;
             telefon_casovac.Stop();
@@ -94,7 +86,7 @@ namespace Milionář
                 return;
             }
             hrat("volba");
-            if (odpoved.Name == spravna)
+            if (odpoved.Name == spravna())
             {
                 hrat("spravna");
                 uroven++;
@@ -140,7 +132,7 @@ namespace Milionář
 
         private void padesat_Click(object sender, EventArgs e)
         {
-            napovedy.padesat_padesat(spravna, A, B, C, D);
+            napovedy.padesat_padesat(spravna(), A, B, C, D);
             vsechny_odpovedi = false;
             padesat.BackgroundImage = Properties.Resources.hra_napoveda_50_vyb1;
             padesat.Enabled = false;
@@ -151,7 +143,7 @@ namespace Milionář
             Bitmap graf = new Bitmap(divaci_graf.Width, divaci_graf.Height);
             using (Graphics grafika = Graphics.FromImage(graf))
             {
-                napovedy.divaci(vsechny_odpovedi, spravna, A, B, C, D, grafika, tabulka_pero, cara_pero);
+                napovedy.divaci(vsechny_odpovedi, spravna(), A, B, C, D, grafika, tabulka_pero, cara_pero);
             }
             divaci_graf.Image = graf;
             divaci.BackgroundImage = Properties.Resources.hra_napoveda_divaci_vyb1;
@@ -170,7 +162,7 @@ namespace Milionář
         private void telefon_casovac_Tick(object sender, EventArgs e)
         {
             telefon_cas++;
-            napovedy.telefon(spravna, telefon_cas, telefon_text, telefon_casovac);
+            napovedy.telefon(spravna(), telefon_cas, telefon_text, telefon_casovac);
         }
     }
 }
