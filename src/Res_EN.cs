@@ -248,7 +248,7 @@ namespace Milionář
                         otazka.Text = "Where does the story of TES IV: Oblivion start?"; // Kde začíná příběh hry TES IV: Oblivion?
                         A.Text = "In Kvatch";
                         B.Text = "In ruins of the castle";
-                        C.Text = "In ruins of the castle";
+                        C.Text = "In prison";
                         D.Text = "In mage´s tower";
                         spravna = "C";
                     }
@@ -492,8 +492,8 @@ namespace Milionář
                         otazka.Text = "What is the name of human race in the game Star Craft?"; // Jaký je název lidské rasy v Star Craft?
                         A.Text = "Zergs";
                         B.Text = "Terrans";
-                        C.Text = "Terrans";
-                        D.Text = "Terrans";
+                        C.Text = "Protoss";
+                        D.Text = "Gormons";
                         spravna = "B";
                     }
                     break;

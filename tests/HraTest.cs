@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -86,6 +87,27 @@ namespace Milionář.Tests
                 Res_EN banka = new Res_EN();
                 Pomoc.Klik(hra, Pomoc.Spravna(hra, 1, banka));
                 Pomoc.Spravna(hra, 2, banka);
+            }
+        }
+
+        [Fact]
+        public void Spravna_odpoved_je_jen_na_svem_tlacitku()
+        {
+            foreach (object banka in new object[] { new Res_CS(), new Res_EN() })
+            {
+                for (int uroven = 1; uroven <= 15; uroven++)
+                {
+                    for (int nahoda = 1; nahoda <= 10; nahoda++)
+                    {
+                        Button[] tlacitka = Pomoc.Vyplnit(banka, uroven, nahoda);
+                        string spravna = (string)banka.GetType().GetField("spravna").GetValue(banka);
+                        string text = tlacitka["ABCD".IndexOf(spravna) + 1].Text;
+                        Assert.True(tlacitka.Skip(1).Count(t => t.Text == text) == 1, banka + " úroveň " + uroven + " otázka " + nahoda);
+                    }
+                }
+                // Poslední boss Half-Life je Nihilanth na tlačítku D.
+                Assert.Equal("Nihilanth", Pomoc.Vyplnit(banka, 15, 6)[4].Text);
+                Assert.Equal("D", banka.GetType().GetField("spravna").GetValue(banka));
             }
         }
     }

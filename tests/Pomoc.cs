@@ -67,18 +67,25 @@ namespace Milionář.Tests
         /// </summary>
         public static string Spravna(Form hra, int uroven, object banka)
         {
-            string[] urovne = { "jedna", "dva", "tri", "ctyri", "pet", "sest", "sedm", "osm", "devet", "deset", "jedenact", "dvanact", "trinact", "ctrnact", "patnact" };
             string[] jmena = { "otazka", "A", "B", "C", "D" };
-            Button[] tlacitka = jmena.Select(j => new Button()).ToArray();
             for (int nahoda = 1; nahoda <= 10; nahoda++)
             {
-                banka.GetType().GetMethod(urovne[uroven - 1]).Invoke(banka, new object[] { tlacitka[0], tlacitka[1], tlacitka[2], tlacitka[3], tlacitka[4], nahoda });
+                Button[] tlacitka = Vyplnit(banka, uroven, nahoda);
                 if (Enumerable.Range(0, 5).All(i => tlacitka[i].Text == Prvek<Button>(hra, jmena[i]).Text))
                 {
                     return (string)banka.GetType().GetField("spravna").GetValue(banka);
                 }
             }
             throw new Exception("Otázka na tabuli není v úrovni " + uroven);
+        }
+
+        /// <summary>Naplní otázku a tlačítka A až D otázkou dané úrovně a čísla z banky.</summary>
+        public static Button[] Vyplnit(object banka, int uroven, int nahoda)
+        {
+            string[] urovne = { "jedna", "dva", "tri", "ctyri", "pet", "sest", "sedm", "osm", "devet", "deset", "jedenact", "dvanact", "trinact", "ctrnact", "patnact" };
+            Button[] tlacitka = Enumerable.Range(0, 5).Select(i => new Button()).ToArray();
+            banka.GetType().GetMethod(urovne[uroven - 1]).Invoke(banka, new object[] { tlacitka[0], tlacitka[1], tlacitka[2], tlacitka[3], tlacitka[4], nahoda });
+            return tlacitka;
         }
 
         public static string Spatna(string spravna)
