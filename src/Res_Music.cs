@@ -107,8 +107,7 @@ namespace Milionář
         }
         
         /// <summary>
-        /// Uses the same track names as Start, but "hadani" has no case here, so passing it does
-        /// nothing. Unknown names are likewise ignored.
+        /// Uses the same track names as Start. Unknown names are ignored.
         /// </summary>
         public void Stop(string track)
         {
@@ -135,6 +134,15 @@ namespace Milionář
 					}
 				break;
 				case "spravna":
+					{
+                     
+						 SoundPlayer hudba;
+			hudba = new SoundPlayer(Properties.Resources.Dobře);
+			hudba.Stop();
+			
+					}
+				break;
+				case "hadani":
 					{
                      
 						 SoundPlayer hudba;

@@ -213,6 +213,8 @@ namespace Milionář
             grafika.DrawString(" B\n" + B_odpoved.ToString() + "%", pismo, barva, new PointF(91, 240));
             grafika.DrawString(" C\n" + C_odpoved.ToString() + "%", pismo, barva, new PointF(151, 240));
             grafika.DrawString(" D\n" + D_odpoved.ToString() + "%", pismo, barva, new PointF(211, 240));
+            pismo.Dispose();
+            barva.Dispose();
         }
         //metoda pro napovedu 50 na 50
         public void padesat_padesat(string spravna, Button A, Button B, Button C, Button D)
