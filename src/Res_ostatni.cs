@@ -9,7 +9,7 @@ namespace Milionář
     {
         public void zapsat(int cas_celkem, int minuty, int sekundy, int hodnota, int hodnota_vypocet, string prezdivka)
         {
-            FileStream fs = new FileStream(Application.CommonAppDataPath.ToString() + "\\tab.txt", FileMode.Append);
+            FileStream fs = new FileStream(Application.CommonAppDataPath + "\\tab.txt", FileMode.Append);
             StreamWriter myWriter = new StreamWriter(fs);
             string Castka_slovy = "0";
             string Castka = "0";
@@ -126,7 +126,7 @@ namespace Milionář
         public void jazyky_soubor(string jazyk)
         {
             // FileMode.Create replaces the file, so only the last chosen language is kept.
-            FileStream fs = new FileStream(Application.CommonAppDataPath.ToString() + "\\lang.txt", FileMode.Create);
+            FileStream fs = new FileStream(Application.CommonAppDataPath + "\\lang.txt", FileMode.Create);
             StreamWriter myWriter = new StreamWriter(fs);
             myWriter.WriteLine(jazyk);
             myWriter.Close();
@@ -135,7 +135,7 @@ namespace Milionář
         {
             // FileMode.Open throws when the language file has never been written. ReadLine returns
             // null on an empty file.
-            FileStream fs = new FileStream(Application.CommonAppDataPath.ToString() + "\\lang.txt", FileMode.Open);
+            FileStream fs = new FileStream(Application.CommonAppDataPath + "\\lang.txt", FileMode.Open);
             StreamReader reader = new StreamReader(fs);
             string jazyk = reader.ReadLine();
             reader.Close();

@@ -17,7 +17,7 @@ namespace Milionář
 
         private void Tabulka_Load(object sender, EventArgs e)
         {
-            string soubor = Application.CommonAppDataPath.ToString() + "\\tab.txt";
+            string soubor = Application.CommonAppDataPath + "\\tab.txt";
             if (!File.Exists(soubor))
             {
                 return;
